@@ -9,8 +9,7 @@ namespace LogParser
             WorkWithStrings workWithStrings = new WorkWithStrings();
 
             string path = @"C:\logs";
-            // This array is replaced by the first ReadAllLines result and is never read.
-            string[] inputTextArray = new string[10000];
+            string[] inputTextArray;
             
             // Empties the output file first, since the writer only appends.
             File.WriteAllText("outputt.txt", "");
